@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Xml;
+using Xunit;
+
+namespace MyFlashCard.Tests
+{
+	public class FlashCardTests
+	{
+		private const string ThreeCards = "<?xml version=\"1.0\"?>\n<cards>\n"
+			+ "<card><question>Q1</question><answer>A1</answer><comments>C1</comments></card>\n"
+			+ "<card><question>Q2</question><answer>A2</answer></card>\n"
+			+ "<card><question>Q3</question><answer>A3</answer></card>\n"
+			+ "</cards>\n";
+
+		private static string WriteCardFile(string text)
+		{
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, text);
+			return path;
+		}
+
+		private static Model OpenModel()
+		{
+			Model model = new Model();
+			model.openCardSet(WriteCardFile(ThreeCards));
+			return model;
+		}
+
+		[Fact]
+		public void OpenedSetRunsLinearTestToItsEnd()
+		{
+			// joined as App.Main joins them, all but view.Start
+			View view = new View();
+			Controller controller = new Controller();
+			view.setController(controller);
+			controller.setView(view);
+			Model model = new Model();
+			controller.setModel(model);
+
+			controller.OpenFile(WriteCardFile(ThreeCards));
+			Assert.Equal(3, model.NumberQuestions);
+			controller.Start(3, 1, false, "Linear");
+			Assert.Equal("Q1", model.CurrentQuestion);
+			Assert.Equal("C1", model.CurrentComments);
+			controller.MarkCorrect();
+			controller.MarkIncorrect();
+			Assert.False(model.TimeToStopCurrentRound);
+			controller.MarkCorrect();
+
+			Assert.Equal(2, model.CorrectAnswers);
+			Assert.Equal(1, model.IncorrectAnswers);
+			Assert.Equal(200.0 / 3, model.Score, 6);
+			Assert.True(model.TimeToStopCurrentRound);
+			Assert.False(model.HasAnotherRound);
+			Assert.Equal("Test Has Finished", model.CurrentQuestion);
+		}
+
+		[Fact]
+		public void OpenCardSetRejectsFilesThatAreNotCardSets()
+		{
+			Model model = new Model();
+			Assert.Throws<XmlException>(() => model.openCardSet(WriteCardFile("not a card set")));
+			XMLValidationException e = Assert.Throws<XMLValidationException>(
+				() => model.openCardSet(WriteCardFile("<?xml version=\"1.0\"?><deck><card/></deck>")));
+			Assert.Contains("<deck>", e.Message);
+		}
+	}
+}
