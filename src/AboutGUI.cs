@@ -77,6 +77,7 @@ namespace MyFlashCard {
 			this.button1.Name = "button1";
 			this.button1.TabIndex = 9;
 			this.button1.Text = "Ok";
+			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
 			// AboutGUI
 			// 
@@ -99,6 +100,10 @@ namespace MyFlashCard {
 		/// </summary>
 		public void setFileName(String fileName) {
 			labelFileNameValue.Text = fileName;
+		}
+
+		private void button1_Click(object sender, System.EventArgs e) {
+			Close();
 		}
 	}
 }
