@@ -6,6 +6,7 @@ namespace MyFlashCard {
 		/// The view and controller refer to each other, so both are created before being linked;
 		/// the model is attached before view.Start shows the window.
 		/// </summary>
+		[System.STAThread]
 		static void Main() {
 			View view = new View();
 			Controller controller = new Controller();
