@@ -167,12 +167,12 @@ namespace MyFlashCard {
 		}
 
 		/// <summary>
-		/// Only minutes and seconds are counted, so a run of 1 h 2 min 5 s reports 125, not 3725.
+		/// The whole span is counted, so a run of 1 h 2 min 5 s reports 3725.
 		/// </summary>
 		public int TotalTimeInSeconds {
 			get {
 				TimeSpan t = endTime.Subtract(beginTime);
-				return (t.Minutes*60 + t.Seconds);
+				return (int)t.TotalSeconds;
 			}
 		}
 
