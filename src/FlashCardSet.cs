@@ -17,6 +17,7 @@ namespace MyFlashCard {
 		
 		public void openCardSetFile( string fileName ) {
 			FlashCardSetXMLBuilder builder = new FlashCardSetXMLBuilder();
+			list = builder.buildFlashCardSet( fileName ).list;
 		}
 
 		/// <summary>
