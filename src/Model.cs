@@ -23,10 +23,11 @@ namespace MyFlashCard
 		//-------------------------------------------------------------------------------------------
 		public void openCardSet(string xmlFileName)
 		{
-			// Loading a set resets the round and the question count, and sets repetitions back to
-			// 1.
+			// Loading a set forgets the old test, resets the round and the question count, and
+			// sets repetitions back to 1.
 			FlashCardSetXMLBuilder builder = new FlashCardSetXMLBuilder();
 			cardSet = builder.buildFlashCardSet(xmlFileName);
+			test = null;
 			round = 1;
 			repetitions = 1;
 			numberQuestions = 0;

@@ -109,9 +109,9 @@ namespace MyFlashCard
 		{
 			get 
 			{
-				// For example, with 5 questions and 1 repetition the round stops once Position
-				// reaches 5.
-				return (Position>=NumberQuestions*Repetitions); 
+				// A round is one pass, so with 5 questions the round stops once Position reaches 5,
+				// whatever the repetitions.
+				return (Position>=NumberQuestions); 
 			}
 		}
 		public override bool hasAnotherRound()

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Xml;
 using Xunit;
@@ -64,6 +66,70 @@ namespace MyFlashCard.Tests
 			XMLValidationException e = Assert.Throws<XMLValidationException>(
 				() => model.openCardSet(WriteCardFile("<?xml version=\"1.0\"?><deck><card/></deck>")));
 			Assert.Contains("<deck>", e.Message);
+		}
+
+		[Fact]
+		public void OpeningASetAgainForgetsTheOldTest()
+		{
+			Model model = OpenModel();
+			model.NumberQuestions = 2;
+			model.Start(false, "Linear");
+			model.Stop();
+			model.openCardSet(WriteCardFile(ThreeCards));
+			Assert.Equal(3, model.NumberQuestions);
+		}
+
+		[Fact]
+		public void SwappedRandomTestAsksEveryCardOncePerRepetition()
+		{
+			Model model = OpenModel();
+			model.NumberQuestions = 3;
+			model.Repetitions = 2;
+			model.Start(true, "Random");
+			List<string> asked = new List<string>();
+			for (int i = 0; i < 6; i++)
+			{
+				asked.Add(model.CurrentQuestion);
+				model.MarkCorrect();
+			}
+			Assert.True(model.TimeToStopCurrentRound);
+			asked.Sort();
+			Assert.Equal(new string[] {"A1", "A1", "A2", "A2", "A3", "A3"}, asked);
+		}
+
+		[Fact]
+		public void RepeatUntilSuccessRoundIsOnePassThenRepeatsTheMissedCard()
+		{
+			Model model = OpenModel();
+			model.NumberQuestions = 3;
+			model.Repetitions = 2;
+			model.Start(false, "Repeat Until Success");
+			string missed = model.CurrentQuestion;
+			model.MarkIncorrect();
+			model.MarkCorrect();
+			model.MarkCorrect();
+			Assert.True(model.TimeToStopCurrentRound);
+			Assert.True(model.HasAnotherRound);
+
+			model.startNextRound();
+			Assert.Equal(2, model.Round);
+			Assert.Equal(1, model.NumberQuestions);
+			Assert.Equal(missed, model.CurrentQuestion);
+			model.MarkCorrect();
+			Assert.True(model.TimeToStopCurrentRound);
+			Assert.False(model.HasAnotherRound);
+		}
+
+		[Fact]
+		public void FontDialogReadsTheCardFontThatChangeFontSets()
+		{
+			MainForm form = new MainForm(new Controller());
+			new PreferencesGUI(form).Dispose();
+			form.changeFont(20, Color.FromArgb(200, 0, 0), true);
+			new PreferencesGUI(form).Dispose();
+			Assert.Equal(20, form.getSize());
+			Assert.Equal(Color.FromArgb(200, 0, 0), form.getColor());
+			Assert.True(form.isBold());
 		}
 	}
 }
