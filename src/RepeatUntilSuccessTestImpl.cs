@@ -47,7 +47,7 @@ namespace MyFlashCard
 
 		public override bool MoveNext()
 		{
-			if (position<=numberQuestions*repetitions)
+			if (position<orderedCardSet.Length)
 			{
 				// Records the time spent on the card just answered, then advances.
 				questionTimes[position] = DateTime.Now.Subtract(lastQuestionTime);
@@ -78,6 +78,8 @@ namespace MyFlashCard
 						}
 					}
 					orderedCardSet = fc.Shuffle(1);
+					results = new bool[orderedCardSet.Length];
+					questionTimes = new TimeSpan[orderedCardSet.Length];
 					return true;
 				}
 				
@@ -86,9 +88,10 @@ namespace MyFlashCard
 
 		public override void MarkCorrect()
 		{
-			if (MoveNext()==true)
+			// After MoveNext, position-1 is the card just answered; position 0 means MoveNext began a
+			// new round instead, with no card answered.
+			if (MoveNext()==true && position>0)
 			{
-				// MoveNext has already advanced, so position-1 is the card just answered.
 				results[position-1]=true;
 				correctAnswersInThisRound++;
 				correctAnswers++;
@@ -97,7 +100,7 @@ namespace MyFlashCard
 
 		public override void MarkIncorrect()
 		{
-			if (MoveNext()==true)
+			if (MoveNext()==true && position>0)
 			{
 				results[position-1]=false;
 				incorrectAnswersInThisRound++;

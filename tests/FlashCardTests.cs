@@ -120,6 +120,36 @@ namespace MyFlashCard.Tests
 		}
 
 		[Fact]
+		public void RepeatUntilSuccessMarkPastTheRoundStartsTheNextRoundInPlace()
+		{
+			FlashCardSet set = new FlashCardSet();
+			foreach (string q in new string[] {"Q1", "Q2", "Q3"})
+				set.addCard(new FlashCard(q, "A", null));
+			RepeatUntilSuccessTestImpl test = new RepeatUntilSuccessTestImpl(set);
+			test.NumberQuestions = 3;
+			test.Repetitions = 2;
+			test.start(false);
+			string kept = null;
+			for (int i = 0; i < 3; i++)
+			{
+				if (i == 1) { kept = test.Question; test.MarkCorrect(); }
+				else test.MarkIncorrect();
+			}
+			test.MarkCorrect();
+			Assert.Equal(1, test.CurrentRound);
+			Assert.Equal(2, test.Total);
+			Assert.Equal(0, test.CorrectAnswersInThisRound);
+			string first = test.Question;
+			Assert.NotEqual(kept, first);
+			test.MarkCorrect();
+			test.MarkIncorrect();
+			test.MarkCorrect();
+			Assert.Equal(2, test.CurrentRound);
+			Assert.Equal(1, test.Total);
+			Assert.NotEqual(first, test.Question);
+		}
+
+		[Fact]
 		public void FontDialogReadsTheCardFontThatChangeFontSets()
 		{
 			MainForm form = new MainForm(new Controller());
