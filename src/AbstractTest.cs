@@ -79,12 +79,11 @@ namespace MyFlashCard {
 		}
 
 		/// <summary>
-		/// Records the time spent on the current card, then advances. The bound is inclusive, so at
-		/// position == numberQuestions * repetitions it still writes questionTimes[position]; that
-		/// array must hold one more slot than the card count.
+		/// Records the time spent on the current card, then advances; past the test's last card it
+		/// returns false.
 		/// </summary>
 		public virtual bool MoveNext() {
-			if( position <= numberQuestions * repetitions ) {
+			if( position < numberQuestions * repetitions ) {
 				questionTimes[position] = DateTime.Now.Subtract(lastQuestionTime);
 				lastQuestionTime = DateTime.Now;
 				position++;

@@ -55,6 +55,8 @@ namespace MyFlashCard.Tests
 			Assert.True(model.TimeToStopCurrentRound);
 			Assert.False(model.HasAnotherRound);
 			Assert.Equal("Test Has Finished", model.CurrentQuestion);
+			model.MarkCorrect();
+			Assert.Equal(2, model.CorrectAnswers);
 		}
 
 		[Fact]
