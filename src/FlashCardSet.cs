@@ -29,7 +29,8 @@ namespace MyFlashCard {
 			
 			XmlDocument document = new XmlDocument();
 			document.XmlResolver = null;
-			document.Load(stream);
+			using( stream )
+				document.Load(stream);
 			
 			XmlNode root = document.FirstChild.NextSibling;// as we have "header", FirstChild is the "header" and NextSibling is the root (cards)
 			XmlNodeList cards = root.ChildNodes;

@@ -24,7 +24,8 @@ namespace MyFlashCard {
 			// A null resolver stops external resources such as a DTD from being fetched while
 			// loading.
 			document.XmlResolver = null;
-			document.Load(stream);
+			using( stream )
+				document.Load(stream);
 			
 			// first node should be XML Declaration. Second node should be the root (cards)
 			if( document.FirstChild.NodeType != XmlNodeType.XmlDeclaration )

@@ -63,7 +63,11 @@ namespace MyFlashCard.Tests
 		public void OpenCardSetRejectsFilesThatAreNotCardSets()
 		{
 			Model model = new Model();
-			Assert.Throws<XmlException>(() => model.openCardSet(WriteCardFile("not a card set")));
+			string path = WriteCardFile("not a card set");
+			Assert.Throws<XmlException>(() => model.openCardSet(path));
+			File.WriteAllText(path, ThreeCards);
+			model.openCardSet(path);
+			Assert.Equal(3, model.NumberQuestions);
 			XMLValidationException e = Assert.Throws<XMLValidationException>(
 				() => model.openCardSet(WriteCardFile("<?xml version=\"1.0\"?><deck><card/></deck>")));
 			Assert.Contains("<deck>", e.Message);
