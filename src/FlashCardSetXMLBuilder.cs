@@ -53,11 +53,11 @@ namespace MyFlashCard {
 			if( !nodeCard.Name.Equals("card") )
 				throw new XMLValidationException("Only <card> is accepted as a child of  <cards>, but application has received <" + nodeCard.Name +">");
 			XmlNode nodeQuestion = nodeCard.FirstChild; // eg:<question>
-			if( !nodeQuestion.Name.Equals("question") )
-				throw new XMLValidationException("First child of <card> should be   <question>, but got <"+ nodeQuestion.Name +">");
+			if( nodeQuestion == null || !nodeQuestion.Name.Equals("question") )
+				throw new XMLValidationException("First child of <card> should be   <question>, but got <"+ nodeQuestion?.Name +">");
 			XmlNode nodeAnswer = nodeQuestion.NextSibling; // eg:<answer>
-			if( !nodeAnswer.Name.Equals("answer") )
-				throw new XMLValidationException("Second child of <card> should be   <answer>, but got <"+ nodeAnswer.Name +">");
+			if( nodeAnswer == null || !nodeAnswer.Name.Equals("answer") )
+				throw new XMLValidationException("Second child of <card> should be   <answer>, but got <"+ nodeAnswer?.Name +">");
 			XmlNode nodeComments = nodeAnswer.NextSibling; // eg:<comments>
 			FlashCard flashCard = null;
 			if( nodeComments != null ) {

@@ -71,6 +71,8 @@ namespace MyFlashCard.Tests
 			XMLValidationException e = Assert.Throws<XMLValidationException>(
 				() => model.openCardSet(WriteCardFile("<?xml version=\"1.0\"?><deck><card/></deck>")));
 			Assert.Contains("<deck>", e.Message);
+			Assert.Throws<XMLValidationException>(() => model.openCardSet(WriteCardFile(
+				"<?xml version=\"1.0\"?><cards><card><question>Q</question></card></cards>")));
 		}
 
 		[Fact]
