@@ -12,7 +12,7 @@ namespace MyFlashCard {
 		private System.Windows.Forms.Label labelDescription;
 		private System.Windows.Forms.Label labelFileNameValue;
 		private System.Windows.Forms.Label labelFileNameTitle;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button buttonOk;
 		private System.ComponentModel.Container components = null;
 
 		public AboutGUI() {
@@ -35,7 +35,7 @@ namespace MyFlashCard {
 			this.labelDescription = new System.Windows.Forms.Label();
 			this.labelFileNameValue = new System.Windows.Forms.Label();
 			this.labelFileNameTitle = new System.Windows.Forms.Label();
-			this.button1 = new System.Windows.Forms.Button();
+			this.buttonOk = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
 			// textBoxDescription
@@ -71,13 +71,13 @@ namespace MyFlashCard {
 			this.labelFileNameTitle.TabIndex = 8;
 			this.labelFileNameTitle.Text = "File:";
 			// 
-			// button1
+			// buttonOk
 			// 
-			this.button1.Location = new System.Drawing.Point(118, 218);
-			this.button1.Name = "button1";
-			this.button1.TabIndex = 9;
-			this.button1.Text = "Ok";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.buttonOk.Location = new System.Drawing.Point(118, 218);
+			this.buttonOk.Name = "buttonOk";
+			this.buttonOk.TabIndex = 9;
+			this.buttonOk.Text = "Ok";
+			this.buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
 			// 
 			// AboutGUI
 			// 
@@ -87,7 +87,7 @@ namespace MyFlashCard {
 			this.Controls.Add(this.labelDescription);
 			this.Controls.Add(this.labelFileNameValue);
 			this.Controls.Add(this.labelFileNameTitle);
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.buttonOk);
 			this.Name = "AboutGUI";
 			this.Text = "AboutGUI";
 			this.ResumeLayout(false);
@@ -102,7 +102,7 @@ namespace MyFlashCard {
 			labelFileNameValue.Text = fileName;
 		}
 
-		private void button1_Click(object sender, System.EventArgs e) {
+		private void buttonOk_Click(object sender, System.EventArgs e) {
 			Close();
 		}
 	}

@@ -10,10 +10,10 @@ namespace MyFlashCard
 	/// </summary>
 	public class HelpAboutGUI : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Label label2;
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label labelFileNameValue;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Label labelEmail;
+		private System.Windows.Forms.Label labelAuthor;
+		private System.Windows.Forms.Label labelProgramName;
+		private System.Windows.Forms.Button buttonOk;
 			/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -53,55 +53,55 @@ namespace MyFlashCard
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.label2 = new System.Windows.Forms.Label();
-			this.label1 = new System.Windows.Forms.Label();
-			this.labelFileNameValue = new System.Windows.Forms.Label();
-			this.button1 = new System.Windows.Forms.Button();
+			this.labelEmail = new System.Windows.Forms.Label();
+			this.labelAuthor = new System.Windows.Forms.Label();
+			this.labelProgramName = new System.Windows.Forms.Label();
+			this.buttonOk = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
-			// label2
+			// labelEmail
 			// 
-			this.label2.Font = new System.Drawing.Font("Tahoma", 9F);
-			this.label2.Location = new System.Drawing.Point(42, 133);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(208, 24);
-			this.label2.TabIndex = 4;
-			this.label2.Text = "author@mail.example";
+			this.labelEmail.Font = new System.Drawing.Font("Tahoma", 9F);
+			this.labelEmail.Location = new System.Drawing.Point(42, 133);
+			this.labelEmail.Name = "labelEmail";
+			this.labelEmail.Size = new System.Drawing.Size(208, 24);
+			this.labelEmail.TabIndex = 4;
+			this.labelEmail.Text = "author@mail.example";
 			// 
-			// label1
+			// labelAuthor
 			// 
-			this.label1.Location = new System.Drawing.Point(58, 98);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(176, 24);
-			this.label1.TabIndex = 5;
-			this.label1.Text = "by Jane Doe";
+			this.labelAuthor.Location = new System.Drawing.Point(58, 98);
+			this.labelAuthor.Name = "labelAuthor";
+			this.labelAuthor.Size = new System.Drawing.Size(176, 24);
+			this.labelAuthor.TabIndex = 5;
+			this.labelAuthor.Text = "by Jane Doe";
 			// 
-			// labelFileNameValue
+			// labelProgramName
 			// 
-			this.labelFileNameValue.Font = new System.Drawing.Font("Tahoma", 15.75F);
-			this.labelFileNameValue.Location = new System.Drawing.Point(50, 42);
-			this.labelFileNameValue.Name = "labelFileNameValue";
-			this.labelFileNameValue.Size = new System.Drawing.Size(192, 40);
-			this.labelFileNameValue.TabIndex = 6;
-			this.labelFileNameValue.Text = "MyFlashCard 1.1";
-			this.labelFileNameValue.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.labelProgramName.Font = new System.Drawing.Font("Tahoma", 15.75F);
+			this.labelProgramName.Location = new System.Drawing.Point(50, 42);
+			this.labelProgramName.Name = "labelProgramName";
+			this.labelProgramName.Size = new System.Drawing.Size(192, 40);
+			this.labelProgramName.TabIndex = 6;
+			this.labelProgramName.Text = "MyFlashCard 1.1";
+			this.labelProgramName.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// button1
+			// buttonOk
 			// 
-			this.button1.Location = new System.Drawing.Point(114, 202);
-			this.button1.Name = "button1";
-			this.button1.TabIndex = 7;
-			this.button1.Text = "Ok";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.buttonOk.Location = new System.Drawing.Point(114, 202);
+			this.buttonOk.Name = "buttonOk";
+			this.buttonOk.TabIndex = 7;
+			this.buttonOk.Text = "Ok";
+			this.buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
 			// 
 			// HelpAboutGUI
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(292, 266);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.label1);
-			this.Controls.Add(this.labelFileNameValue);
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.labelEmail);
+			this.Controls.Add(this.labelAuthor);
+			this.Controls.Add(this.labelProgramName);
+			this.Controls.Add(this.buttonOk);
 			this.Name = "HelpAboutGUI";
 			this.Text = "HelpAboutGUI";
 			this.Load += new System.EventHandler(this.HelpAboutGUI_Load);
@@ -118,7 +118,7 @@ namespace MyFlashCard
 		/// <summary>
 		/// The dialog returns nothing, so the Ok button only closes it.
 		/// </summary>
-		private void button1_Click(object sender, System.EventArgs e)
+		private void buttonOk_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
