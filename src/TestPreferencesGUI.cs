@@ -142,7 +142,7 @@ namespace MyFlashCard
 			this.labelRepetitions.Name = "labelRepetitions";
 			this.labelRepetitions.TabIndex = 14;
 			this.labelRepetitions.Text = "Repetitions:";
-			this.labelRepetitions.Click += new System.EventHandler(this.label1_Click);
+			this.labelRepetitions.Click += new System.EventHandler(this.labelRepetitions_Click);
 			// 
 			// numericUpDownRepetitions
 			// 
@@ -194,7 +194,7 @@ namespace MyFlashCard
 			Close();
 		}
 
-		private void label1_Click(object sender, System.EventArgs e)
+		private void labelRepetitions_Click(object sender, System.EventArgs e)
 		{
 		}
 
