@@ -138,8 +138,7 @@ namespace MyFlashCard {
 					return 0;
 				// Percent of answered cards that were correct; 3 correct after 4 answered gives
 				// 75.
-				double currentScore = (CorrectAnswers / (double)Position) * 100;
-				return currentScore;
+				return (CorrectAnswers / (double)Position) * 100;
 			}
 		}
 

@@ -138,8 +138,7 @@ namespace MyFlashCard
 					fc.addCard(orderedCardSet[i]);
 				}
 			}
-			ITest newRoundTest = new RepeatUntilSuccessTestImpl(fc);
-			return newRoundTest;
+			return new RepeatUntilSuccessTestImpl(fc);
 		}
 	
 		public override bool IsQASwapped
